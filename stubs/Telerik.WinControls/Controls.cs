@@ -4,6 +4,7 @@ using System;
 using System.ComponentModel;
 using System.Drawing;
 using System.Globalization;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls.UI
@@ -25,6 +26,12 @@ namespace Telerik.WinControls.UI
         {
         }
 
+        // A shortcut that the focused control leaves reaches the items of the form's menu bars.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            return Controls.OfType<RadMenu>().Any(menu => RadItem.PerformShortcut(menu.Items, keyData))
+                || base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 
     public class RadMenu : MenuStrip, ISupportInitialize
@@ -65,6 +72,24 @@ namespace Telerik.WinControls.UI
         {
         }
 
+        // A right click sends WM_CONTEXTMENU (0x7B); Mono's TextBox would show its own menu there and ignore a ContextMenuStrip.
+        protected override void WndProc(ref Message m)
+        {
+            if (m.Msg == 0x7B && RadContextMenu != null)
+            {
+                RadContextMenu.Show(this, PointToClient(MousePosition));
+                return;
+            }
+
+            base.WndProc(ref m);
+        }
+
+        // The items of the text box's own context menu have the first chance at a shortcut.
+        protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
+        {
+            return RadContextMenu != null && RadItem.PerformShortcut(RadContextMenu.Items, keyData)
+                || base.ProcessCmdKey(ref msg, keyData);
+        }
     }
 
     public class RadDateTimePicker : DateTimePicker, ISupportInitialize

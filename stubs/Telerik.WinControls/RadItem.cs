@@ -2,6 +2,7 @@
 // only the members that src/ calls, built on System.Windows.Forms.
 using System;
 using System.Collections.ObjectModel;
+using System.Linq;
 using System.Windows.Forms;
 
 namespace Telerik.WinControls
@@ -9,6 +10,11 @@ namespace Telerik.WinControls
     public class RadItem : ToolStripMenuItem
     {
         private readonly ObservableCollection<RadShortcut> shortcuts = new ObservableCollection<RadShortcut>();
+
+        public RadItem()
+        {
+            shortcuts.CollectionChanged += (sender, e) => ShortcutKeyDisplayString = string.Join(", ", shortcuts);
+        }
 
         public ObservableCollection<RadShortcut> Shortcuts
         {
@@ -18,6 +24,26 @@ namespace Telerik.WinControls
         protected virtual Type ThemeEffectiveType
         {
             get { return GetType(); }
+        }
+
+        // Performs the click of the first item, here or in a drop-down, that has a shortcut for keyData.
+        internal static bool PerformShortcut(ToolStripItemCollection items, Keys keyData)
+        {
+            foreach (RadItem item in items.OfType<RadItem>())
+            {
+                if (item.Enabled && item.shortcuts.Any(shortcut => shortcut.IsMappedTo(keyData)))
+                {
+                    item.PerformClick();
+                    return true;
+                }
+
+                if (PerformShortcut(item.DropDownItems, keyData))
+                {
+                    return true;
+                }
+            }
+
+            return false;
         }
     }
 
@@ -30,6 +56,16 @@ namespace Telerik.WinControls
         {
             this.modifiers = modifiers;
             this.keys = keys;
+        }
+
+        internal bool IsMappedTo(Keys keyData)
+        {
+            return keys.Length == 1 && (modifiers | keys[0]) == keyData;
+        }
+
+        public override string ToString()
+        {
+            return new KeysConverter().ConvertToString(modifiers | keys[0]);
         }
     }
 
