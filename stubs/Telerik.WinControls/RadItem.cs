@@ -1,18 +1,34 @@
 // Stand-in for Telerik UI for WinForms (Telerik.WinControls), which no registry here serves:
 // only the members that src/ calls, built on System.Windows.Forms.
 using System;
+using System.Collections.Generic;
 using System.Collections.ObjectModel;
+using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
+using Telerik.WinControls.UI;
 
 namespace Telerik.WinControls
 {
     public class RadItem : ToolStripMenuItem
     {
+        // The one plain theme: the look of each type, found by an item's ThemeEffectiveType.
+        private static readonly Dictionary<Type, Tuple<Color, Font>> Theme = new Dictionary<Type, Tuple<Color, Font>>
+        {
+            { typeof(RadMenuItem), Tuple.Create(Color.LightSteelBlue, new Font(FontFamily.GenericSansSerif, 9F, FontStyle.Bold)) }
+        };
+
         private readonly ObservableCollection<RadShortcut> shortcuts = new ObservableCollection<RadShortcut>();
 
         public RadItem()
         {
+            Tuple<Color, Font> look;
+            if (Theme.TryGetValue(ThemeEffectiveType, out look))
+            {
+                BackColor = look.Item1;
+                Font = look.Item2;
+            }
+
             shortcuts.CollectionChanged += (sender, e) => ShortcutKeyDisplayString = string.Join(", ", shortcuts);
         }
 

@@ -84,6 +84,16 @@ namespace Differences.Tests
             Assert.Equal("F12", MessageBoxTexts(() => PressKeyIn(form.RadDateTimePicker1, Keys.F12)));
         }
 
+        [Fact]
+        public void CMyMenuItemsTakeTheLookOfRadMenuItem()
+        {
+            foreach (cMyMenuItem item in new[] { form.RadMenuItem3, form.RadMenuItem4 })
+            {
+                Assert.Equal(form.RadMenuItem2.BackColor, item.BackColor);
+                Assert.Equal(form.RadMenuItem2.Font, item.Font);
+            }
+        }
+
         // Hands a key press to the control, as the message loop does to the focused control.
         private static void PressKeyIn(Control control, Keys key)
         {
